@@ -616,6 +616,7 @@ namespace MySchedule
 
 		    Bitmap Srcbmp=null;
 		    Bitmap Wkbmp=null;
+		    System.Windows.Forms.SaveFileDialog SaveFileDialog1=null;
 		    int w,h;
 		    int m,n,col;
 		    int cflg=0;
@@ -634,7 +635,7 @@ namespace MySchedule
 			// ファイルフォーマットを取得
 			System.Drawing.Imaging.ImageFormat fmt = null;
 
-			System.Windows.Forms.SaveFileDialog SaveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+			SaveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
 			//[保存]ダイアログボックスの初期設定 
 			SaveFileDialog1.FileName = "新しいファイル";
 			SaveFileDialog1.Filter = "BMP(*.bmp)|*.bmp|GIF(*.gif)|*.gif|JPEG(*.jpeg;*.jpg)|*.jpeg;*.jpg|PNG(*.png)|*.png|TIFF(*.tiff)|*.tiff|すべてのファイル(*.*)|*.*";
@@ -729,12 +730,16 @@ namespace MySchedule
 						
 		    }catch{
 			MessageBox.Show("画像の保存に失敗しました");
+		    }finally{
+			if(Srcbmp!=null) Srcbmp.Dispose();
+			if(Wkbmp!=null) Wkbmp.Dispose();
+			if(SaveFileDialog1!=null) SaveFileDialog1.Dispose();
 		    }
 		}
 
 	    /// <summary>
 	    /// Returns a new x by y bitmap drawn from image with bicubic interpolation. The caller
-	    /// still owns image; only the internal copy is disposed here.
+	    /// still owns image; the bitmaps made on the way are disposed here.
 	    /// </summary>
 	    static Bitmap ResizeImage(Bitmap image, int x, int y)
 		{
@@ -747,11 +752,14 @@ namespace MySchedule
 		    g.DrawImage(imgToResize, 0, 0, x, y);
 
 		    System.Drawing.RectangleF cloneRect = new System.Drawing.RectangleF(0, 0, x, y);
-		    compressedImage = new Bitmap(imgtwo.Clone(cloneRect,
+		    Bitmap cloneImage = imgtwo.Clone(cloneRect,
 
-							       imgtwo.PixelFormat));
+							       imgtwo.PixelFormat);
+		    compressedImage = new Bitmap(cloneImage);
 		    imgToResize.Dispose();
 		    g.Dispose();
+		    cloneImage.Dispose();
+		    imgtwo.Dispose();
 
 		    return compressedImage;
 		}
@@ -776,7 +784,10 @@ namespace MySchedule
 		    w=pictureBox1.Image.Width;
 		    h=pictureBox1.Image.Height;
 
+		    Image shown=pictureBox1.Image;
 		    pictureBox1.Image=pictureBox2.Image;
+		    // Unless it is the original, the image shown is a copy made by zooming or rotating.
+		    if(shown!=pictureBox2.Image) shown.Dispose();
 
 
 		    // The limit is tested on the size shown before this click. Past it no resize happens,
@@ -805,7 +816,9 @@ namespace MySchedule
 				}
 
 			    src=new Bitmap(pictureBox1.Image);
+			    Bitmap copy=src;
 			    src=ResizeImage(src,w,h);
+			    copy.Dispose();
 			    pictureBox1.Image=src;
 
 			    pictureBox1.Width=pictureBox1.Image.Width;
@@ -855,7 +868,9 @@ namespace MySchedule
 		    w=pictureBox1.Image.Width;
 		    h=pictureBox1.Image.Height;
 
+		    Image shown=pictureBox1.Image;
 		    pictureBox1.Image=pictureBox2.Image;
+		    if(shown!=pictureBox2.Image) shown.Dispose();
 
 
 		    // Below 101 pixels on either side no resize happens, but the counters still move.
@@ -887,7 +902,9 @@ namespace MySchedule
 
 
 			    src=new Bitmap(pictureBox1.Image);
+			    Bitmap copy=src;
 			    src=ResizeImage(src,w,h);
+			    copy.Dispose();
 			    pictureBox1.Image=src;
 
 			    pictureBox1.Width=pictureBox1.Image.Width;

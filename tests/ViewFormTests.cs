@@ -128,9 +128,11 @@ public class ViewFormTests
 		using (var f = Open(1, Photo(400, 300), Photo(900, 600)))
 		{
 			Click(f, "拡大");
-			Assert.Equal(600, Shown(f).Width);
+			var first = Shown(f);
+			Assert.Equal(600, first.Width);
 			Click(f, "拡大");
 			Assert.Equal(new Size(900, 675), Shown(f).Size);
+			Assert.Throws<ArgumentException>(() => first.Width);
 			Assert.False(Item(f, "拡大").Enabled);
 			Click(f, "等倍");
 			Assert.Equal(new Size(400, 300), Picture(f).Size);
@@ -138,9 +140,11 @@ public class ViewFormTests
 
 			Click(f, "次へ");
 			Click(f, "縮小");
-			Assert.Equal(600, Shown(f).Width);
+			first = Shown(f);
+			Assert.Equal(600, first.Width);
 			Click(f, "縮小");
 			Assert.Equal(400, Shown(f).Width);
+			Assert.Throws<ArgumentException>(() => first.Width);
 			Assert.False(Item(f, "縮小").Enabled);
 		}
 	}
@@ -229,6 +233,8 @@ public class ViewFormTests
 		}
 	}
 
+	static bool dialogDisposed;
+
 	// Answers Mono's save dialog once it opens: types path and clicks button.
 	static void Answer(string path, string button)
 	{
@@ -243,6 +249,10 @@ public class ViewFormTests
 					if (c is Button && c.Text == button) target = (Button)c;
 				}
 			if (target == null) return;
+			// Mono's dialog form knows the SaveFileDialog that shows it.
+			var form = target.FindForm();
+			var owner = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+			((System.ComponentModel.Component)owner).Disposed += (s2, e2) => dialogDisposed = true;
 			t.Dispose();
 			target.BeginInvoke((Action)target.PerformClick);
 		};
@@ -277,9 +287,11 @@ public class ViewFormTests
 				}
 
 			var cancelled = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+			dialogDisposed = false;
 			Answer(cancelled, "Cancel");
 			Click(f, "名前を付けて保存S");
 			Assert.False(File.Exists(cancelled));
+			Assert.True(dialogDisposed);
 		}
 	}
 
