@@ -279,8 +279,7 @@ namespace MySchedule
 
 		int width_x, height_y;
 
-		Rectangle rect=Screen.PrimaryScreen.WorkingArea; 
-		width_x=rect.Width;
+		width_x=Screen.PrimaryScreen.WorkingArea.Width;
 		height_y=Screen.PrimaryScreen.WorkingArea.Height;
 
 		try{
@@ -777,8 +776,7 @@ namespace MySchedule
 		    Bitmap src;
 
 		    int width_x, height_y;
-		    Rectangle rect=Screen.PrimaryScreen.WorkingArea; 
-		    width_x=rect.Width;
+		    width_x=Screen.PrimaryScreen.WorkingArea.Width;
 		    height_y=Screen.PrimaryScreen.WorkingArea.Height;
 
 		    w=pictureBox1.Image.Width;
@@ -861,8 +859,7 @@ namespace MySchedule
 		    int w,h;
 		    Bitmap src;
 		    int width_x, height_y;
-		    Rectangle rect=Screen.PrimaryScreen.WorkingArea; 
-		    width_x=rect.Width;
+		    width_x=Screen.PrimaryScreen.WorkingArea.Width;
 		    height_y=Screen.PrimaryScreen.WorkingArea.Height;
 
 		    w=pictureBox1.Image.Width;
@@ -944,8 +941,7 @@ namespace MySchedule
 	    private void 等倍ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 		    int width_x,height_y;
-		    Rectangle rect=Screen.PrimaryScreen.WorkingArea; 
-		    width_x=rect.Width;
+		    width_x=Screen.PrimaryScreen.WorkingArea.Width;
 		    height_y=Screen.PrimaryScreen.WorkingArea.Height;
 
 
@@ -981,8 +977,7 @@ namespace MySchedule
 		{
 		    int width_x,height_y;
 		    Bitmap src;
-		    Rectangle rect=Screen.PrimaryScreen.WorkingArea; 
-		    width_x=rect.Width;
+		    width_x=Screen.PrimaryScreen.WorkingArea.Width;
 		    height_y=Screen.PrimaryScreen.WorkingArea.Height;
 
 		    src=new Bitmap(pictureBox1.Image);
@@ -1014,8 +1009,7 @@ namespace MySchedule
 		{
 		    int width_x,height_y;
 		    Bitmap src;
-		    Rectangle rect=Screen.PrimaryScreen.WorkingArea; 
-		    width_x=rect.Width;
+		    width_x=Screen.PrimaryScreen.WorkingArea.Width;
 		    height_y=Screen.PrimaryScreen.WorkingArea.Height;
 
 		    src=new Bitmap(pictureBox1.Image);
