@@ -743,24 +743,24 @@ namespace MySchedule
 	    static Bitmap ResizeImage(Bitmap image, int x, int y)
 		{
 		    Bitmap imgToResize = new Bitmap(image);
-		    Bitmap imgtwo=new Bitmap(x,y);
-		    Bitmap compressedImage;
+		    Bitmap canvas=new Bitmap(x,y);
+		    Bitmap resizedImage;
 
-		    Graphics g = Graphics.FromImage(imgtwo);
+		    Graphics g = Graphics.FromImage(canvas);
 		    g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.Bicubic;
 		    g.DrawImage(imgToResize, 0, 0, x, y);
 
 		    System.Drawing.RectangleF cloneRect = new System.Drawing.RectangleF(0, 0, x, y);
-		    Bitmap cloneImage = imgtwo.Clone(cloneRect,
+		    Bitmap cloneImage = canvas.Clone(cloneRect,
 
-							       imgtwo.PixelFormat);
-		    compressedImage = new Bitmap(cloneImage);
+							       canvas.PixelFormat);
+		    resizedImage = new Bitmap(cloneImage);
 		    imgToResize.Dispose();
 		    g.Dispose();
 		    cloneImage.Dispose();
-		    imgtwo.Dispose();
+		    canvas.Dispose();
 
-		    return compressedImage;
+		    return resizedImage;
 		}
 
 	    /// <summary>
